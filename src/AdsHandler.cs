@@ -17,6 +17,7 @@ public class AdsHandler : MonoBehaviour
         else
         {
             Destroy(gameObject);
+            return;
         }
         if (Advertisement.isSupported)
         {

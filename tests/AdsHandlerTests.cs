@@ -25,6 +25,7 @@ public class AdsHandlerTests
         var second = Wake();
         Assert.Same(first, AdsHandler._instance);
         Assert.True(first.gameObject && !second.gameObject);
+        Assert.Null(second.gameObject.GetComponent<GoogleMobileAdsDemoScript>().bannerView);
     }
 
     // Each network loads an ad when woken, and a saved 400 Points earn 250.
