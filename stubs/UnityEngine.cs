@@ -13,7 +13,7 @@ public class Object
     public static void Destroy(Object obj) => obj.destroyed = true;
     // There are no scene loads here.
     public static void DontDestroyOnLoad(Object target) { }
-    public static implicit operator bool(Object exists) => (object)exists != null && !exists.destroyed;
+    public static implicit operator bool(Object exists) => exists != null && !exists.destroyed;
 }
 
 public class MonoBehaviour : Object
